@@ -84,14 +84,14 @@ namespace RALMEVAN
             }
         }
 
-        public void OnValidateTag(string BranchPath, string TagName, short ClientDataType, ref int RequestDataType, ref short VarAttr, ref int AllowAdd)
+        public void OnValidateTag(string BranchPath, string TagName, short ClientDataType, out int RequestDataType, out short VarAttr, ref int AllowAdd)
         {
+            // RequestDataType and VarAttr are out, as on the interface, so nothing comes in for
+            // them: an attached handler assigns both, and with no handler attached both go back 0.
+            RequestDataType = 0;
+            VarAttr = 0;
             if (m_OnValidateTagDelegate != null)
             {
-                // The interface passes RequestDataType and VarAttr by ref, but the handler takes
-                // them as out, so when a handler is attached it must assign both and whatever the
-                // server sent in is discarded. With no handler attached, the server's incoming
-                // values come back unchanged.
                 m_OnValidateTagDelegate(BranchPath, TagName, ClientDataType, out RequestDataType, out VarAttr, ref AllowAdd);
             }
         }

@@ -397,7 +397,7 @@ namespace SlikServerC
 			myOpcTags = SlikServer1.SLIKTags;
 
 			// Set the common-access-rights for the following TAG definitions
-			int accessRights = (int)(RALMEVAN.AccessPermissionsEnum.acpPermissionReadable | RALMEVAN.AccessPermissionsEnum.acpPermissionWriteable);
+			int accessRights = (int)(RALMEVAN.AccessPermissionsEnum.sdaReadAccess | RALMEVAN.AccessPermissionsEnum.sdaWriteAccess);
 
 			// Create new Tag objects (remember, they are CLIENT READ/WRITABLE) and add to the Tag collection
 			DateTime registerTimeStamp;
@@ -575,37 +575,37 @@ namespace SlikServerC
 					registerTimeStamp = System.DateTime.Now;
 					// Each read is stamped with the time of the read, not the time the control
 					// last changed.
-					e.tags[i].SetVQT(UserCheckBox.Checked, (short)RALMEVAN.QualityEnum.opcGood, registerTimeStamp);
+					e.tags[i].SetVQT(UserCheckBox.Checked, (short)RALMEVAN.QualityStatusEnum.sdaGood, registerTimeStamp);
 				}
 				else if (tag.Name == "User.Numeric")
 				{
 					DateTime registerTimeStamp;
 					registerTimeStamp = System.DateTime.Now;
-					e.tags[i].SetVQT(System.Convert.ToInt32(UserNumeric.Value), (short)RALMEVAN.QualityEnum.opcGood, registerTimeStamp);
+					e.tags[i].SetVQT(System.Convert.ToInt32(UserNumeric.Value), (short)RALMEVAN.QualityStatusEnum.sdaGood, registerTimeStamp);
 				}
 				else if (tag.Name == "User.TextBox")
 				{
 					DateTime registerTimeStamp;
 					registerTimeStamp = System.DateTime.Now;
-					e.tags[i].SetVQT(UserTextBox.Text, (short)RALMEVAN.QualityEnum.opcGood, registerTimeStamp);
+					e.tags[i].SetVQT(UserTextBox.Text, (short)RALMEVAN.QualityStatusEnum.sdaGood, registerTimeStamp);
 				}
 				else if (tag.Name == "Simulation.ProgressBar")
 				{
 					DateTime registerTimeStamp;
 					registerTimeStamp = System.DateTime.Now;
-					e.tags[i].SetVQT(SimulationProgressBar.Value, (short)RALMEVAN.QualityEnum.opcGood, registerTimeStamp);
+					e.tags[i].SetVQT(SimulationProgressBar.Value, (short)RALMEVAN.QualityStatusEnum.sdaGood, registerTimeStamp);
 				}
 				else if (tag.Name == "Simulation.Numeric")
 				{
 					DateTime registerTimeStamp;
 					registerTimeStamp = System.DateTime.Now;
-					e.tags[i].SetVQT(System.Convert.ToInt32(SimulationNumeric.Value), (short)RALMEVAN.QualityEnum.opcGood, registerTimeStamp);
+					e.tags[i].SetVQT(System.Convert.ToInt32(SimulationNumeric.Value), (short)RALMEVAN.QualityStatusEnum.sdaGood, registerTimeStamp);
 				}
 				else if (tag.Name == "Simulation.CheckBox")
 				{
 					DateTime registerTimeStamp;
 					registerTimeStamp = System.DateTime.Now;
-					e.tags[i].SetVQT(SimulationCheckbox.Checked, (short)RALMEVAN.QualityEnum.opcGood, registerTimeStamp);
+					e.tags[i].SetVQT(SimulationCheckbox.Checked, (short)RALMEVAN.QualityStatusEnum.sdaGood, registerTimeStamp);
 				}
 
 				// 2. Apply the result to the specific tag
@@ -680,7 +680,7 @@ namespace SlikServerC
 				DateTime registerTimeStamp;
 				registerTimeStamp = System.DateTime.Now;
 
-				this.myOpcTags.Item("Simulation.Numeric").SetVQT(Convert.ToInt32(this.SimulationNumeric.Value), (short)RALMEVAN.QualityEnum.opcGood, registerTimeStamp);
+				this.myOpcTags.Item("Simulation.Numeric").SetVQT(Convert.ToInt32(this.SimulationNumeric.Value), (short)RALMEVAN.QualityStatusEnum.sdaGood, registerTimeStamp);
 			}
 		}
 		
@@ -692,7 +692,7 @@ namespace SlikServerC
 				DateTime registerTimeStamp;
 				registerTimeStamp = System.DateTime.Now;
 
-				this.myOpcTags.Item("Simulation.CheckBox").SetVQT(this.SimulationCheckbox.Checked, (short)RALMEVAN.QualityEnum.opcGood, registerTimeStamp);
+				this.myOpcTags.Item("Simulation.CheckBox").SetVQT(this.SimulationCheckbox.Checked, (short)RALMEVAN.QualityStatusEnum.sdaGood, registerTimeStamp);
 			}
 		}
 
@@ -704,7 +704,7 @@ namespace SlikServerC
 				DateTime registerTimeStamp;
 				registerTimeStamp = System.DateTime.Now;
 
-				this.myOpcTags.Item("User.CheckBox").SetVQT(this.UserCheckBox.Checked, (short)RALMEVAN.QualityEnum.opcGood, registerTimeStamp);
+				this.myOpcTags.Item("User.CheckBox").SetVQT(this.UserCheckBox.Checked, (short)RALMEVAN.QualityStatusEnum.sdaGood, registerTimeStamp);
 			}
 		}
 		
@@ -716,7 +716,7 @@ namespace SlikServerC
 				DateTime registerTimeStamp;
 				registerTimeStamp = System.DateTime.Now;
 
-				this.myOpcTags.Item("User.Numeric").SetVQT(Convert.ToInt32(this.UserNumeric.Value), (short)RALMEVAN.QualityEnum.opcGood, registerTimeStamp);
+				this.myOpcTags.Item("User.Numeric").SetVQT(Convert.ToInt32(this.UserNumeric.Value), (short)RALMEVAN.QualityStatusEnum.sdaGood, registerTimeStamp);
 			}
 		}
 		
@@ -728,7 +728,7 @@ namespace SlikServerC
 				DateTime registerTimeStamp;
 				registerTimeStamp = System.DateTime.Now;
 
-				this.myOpcTags.Item("User.TextBox").SetVQT(this.UserTextBox.Text, (short)RALMEVAN.QualityEnum.opcGood, registerTimeStamp);
+				this.myOpcTags.Item("User.TextBox").SetVQT(this.UserTextBox.Text, (short)RALMEVAN.QualityStatusEnum.sdaGood, registerTimeStamp);
 			}
 		}
 
@@ -754,7 +754,7 @@ namespace SlikServerC
 			// ProgressBar raises no change event, so its tag is the only one set directly on each
 			// tick. This assumes Form1_Load has already filled myOpcTags; the timer starts
 			// disabled and runs only once the Enabled box is checked.
-			this.myOpcTags.Item("Simulation.ProgressBar").SetVQT(Convert.ToInt32(this.SimulationProgressBar.Value), (short)RALMEVAN.QualityEnum.opcGood, registerTimeStamp);
+			this.myOpcTags.Item("Simulation.ProgressBar").SetVQT(Convert.ToInt32(this.SimulationProgressBar.Value), (short)RALMEVAN.QualityStatusEnum.sdaGood, registerTimeStamp);
 		}
 		#endregion SIMULATION TIMER
 	}
