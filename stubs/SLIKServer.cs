@@ -8,6 +8,7 @@ using System;
 using System.Collections.Generic;
 using System.Globalization;
 using System.IO;
+using System.Linq;
 using System.Net;
 using System.Net.Sockets;
 using System.Runtime.InteropServices;
@@ -233,16 +234,9 @@ namespace Stubs
 
         private IEnumerable<string> Read(string[] words)
         {
-            List<string> names = new List<string>(words);
-            names.RemoveAt(0);
-            List<ISLIKTag> found = new List<ISLIKTag>();
-            foreach (string name in names)
-            {
-                SLIKTag tag = tags.Find(name);
-                if (tag != null)
-                    found.Add(tag);
-            }
-            ISLIKTag[] readTags = found.ToArray();
+            string[] names = words.Skip(1).ToArray();
+            SLIKTag[] found = names.Select(tags.Find).ToArray();
+            ISLIKTag[] readTags = found.Where(tag => tag != null).ToArray<ISLIKTag>();
             string[] accessPaths = new string[readTags.Length];
             int[] errors = new int[readTags.Length];
             int result = 0;
@@ -253,14 +247,14 @@ namespace Stubs
             }
             List<string> answers = new List<string>();
             int i = 0;
-            foreach (string name in names)
+            for (int n = 0; n < names.Length; n++)
             {
-                if (tags.Find(name) == null)
-                    answers.Add(Error(name, (int)OPCDAErrorsEnum.sdaEUnknownItemID));
+                if (found[n] == null)
+                    answers.Add(Error(names[n], (int)OPCDAErrorsEnum.sdaEUnknownItemID));
                 else if (errors[i] != 0)
-                    answers.Add(Error(name, errors[i++]));
+                    answers.Add(Error(names[n], errors[i++]));
                 else
-                    answers.Add(name + "=" + Text(readTags[i++].Value));
+                    answers.Add(names[n] + "=" + Text(readTags[i++].Value));
             }
             return answers;
         }

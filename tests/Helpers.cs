@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Concurrent;
+using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Net;
@@ -18,9 +19,10 @@ namespace Tests
     // port given in OPC_PORT.
     sealed class RunningProgram : IDisposable
     {
-        public readonly int Port = Ports.Free();
+        private readonly int Port = Ports.Free();
         public readonly Form1 Form;
         private readonly Thread thread;
+        private readonly List<Client> clients = new List<Client>();
 
         public RunningProgram()
         {
@@ -29,6 +31,16 @@ namespace Tests
             thread.SetApartmentState(ApartmentState.STA);
             thread.Start();
             Form = Wait.For(() => Application.OpenForms.OfType<Form1>().FirstOrDefault(form => form.IsHandleCreated && !before.Contains(form)));
+        }
+
+        // A client, once the window counts it.
+        public Client Connect()
+        {
+            Client client = new Client(Port);
+            clients.Add(client);
+            Label shown = Control<Label>("ConnectedClients");
+            Wait.Until(() => OnUi(() => shown.Text) == clients.Count.ToString());
+            return client;
         }
 
         public T Control<T>(string name) where T : Control
@@ -54,6 +66,7 @@ namespace Tests
 
         public void Dispose()
         {
+            clients.ForEach(client => client.Dispose());
             if (thread.IsAlive)
             {
                 Form.BeginInvoke(new Action(Form.Close));

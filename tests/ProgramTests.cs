@@ -29,11 +29,12 @@ namespace Tests
         public void TheClientCountFollowsClients()
         {
             using (RunningProgram program = new RunningProgram())
-            using (Client first = new Client(program.Port))
             {
                 Label count = program.Control<Label>("ConnectedClients");
-                using (new Client(program.Port))
-                    Wait.Until(() => program.OnUi(() => count.Text) == "2");
+                program.Connect();
+                Client second = program.Connect();
+                Assert.Equal("2", program.OnUi(() => count.Text));
+                second.Dispose();
                 Wait.Until(() => program.OnUi(() => count.Text) == "1");
             }
         }
@@ -42,8 +43,8 @@ namespace Tests
         public void ReadAnswersEachTagFromItsControl()
         {
             using (RunningProgram program = new RunningProgram())
-            using (Client client = new Client(program.Port))
             {
+                Client client = program.Connect();
                 client.Send("read " + string.Join(" ", Six));
                 string[] answers = Six.Select(name => client.Answer()).ToArray();
                 Assert.Equal(new[] { "User.CheckBox=False", "User.Numeric=10", "User.TextBox=", "Simulation.ProgressBar=0", "Simulation.Numeric=0", "Simulation.CheckBox=False" }, answers);
@@ -57,13 +58,13 @@ namespace Tests
         public void WriteSetsTheControlAndEveryClientGetsTheUpdate(string tag, string value, string control)
         {
             using (RunningProgram program = new RunningProgram())
-            using (Client writer = new Client(program.Port))
-            using (Client other = new Client(program.Port))
             {
+                Client writer = program.Connect();
+                Client other = program.Connect();
                 writer.Send("write " + tag + " " + value);
-                Assert.Equal("ok", writer.Answer());
+                // The answer and the writer's own update may come in either order.
+                Assert.Equal(new[] { "ok", "update " + tag + "=" + value }, new[] { writer.Next(), writer.Next() }.OrderBy(line => line));
                 Assert.Equal(value, other.Update(tag));
-                Assert.Equal(value, writer.Update(tag));
                 Control shown = program.Control<Control>(control);
                 string text = program.OnUi(() => shown is CheckBox box ? box.Checked.ToString() : shown.Text);
                 Assert.Equal(value, text);
@@ -74,9 +75,9 @@ namespace Tests
         public void AUsersEditReachesEveryClient()
         {
             using (RunningProgram program = new RunningProgram())
-            using (Client first = new Client(program.Port))
-            using (Client second = new Client(program.Port))
             {
+                Client first = program.Connect();
+                Client second = program.Connect();
                 program.OnUi(() => program.Control<TextBox>("UserTextBox").Text = "typed");
                 program.OnUi(() => program.Control<CheckBox>("UserCheckBox").Checked = true);
                 foreach (Client client in new[] { first, second })
@@ -91,8 +92,8 @@ namespace Tests
         public void TheSimulationPublishesWhileEnabledAtTheChosenInterval()
         {
             using (RunningProgram program = new RunningProgram())
-            using (Client client = new Client(program.Port))
             {
+                Client client = program.Connect();
                 Timer timer = (Timer)typeof(SlikServerC.Form1).GetField("timer1", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(program.Form);
                 program.OnUi(() => program.Control<NumericUpDown>("NumericUpDown1").Value = 100);
                 Assert.Equal(100, program.OnUi(() => timer.Interval));
@@ -112,8 +113,8 @@ namespace Tests
         public void ExitAsksFirstAndYesShutsDownEveryClient()
         {
             using (RunningProgram program = new RunningProgram())
-            using (Client client = new Client(program.Port))
             {
+                Client client = program.Connect();
                 AnswerExit(program, DialogResult.No);
                 client.Send("read User.Numeric");
                 Assert.Equal("User.Numeric=10", client.Answer());
@@ -139,8 +140,8 @@ namespace Tests
         public void UnknownTagsAndValuesThatDoNotConvertAreRefusedWithoutTouchingAControl()
         {
             using (RunningProgram program = new RunningProgram())
-            using (Client client = new Client(program.Port))
             {
+                Client client = program.Connect();
                 client.Send("write User.Numeric many");
                 Assert.Equal("error User.Numeric " + (int)OPCDAErrorsEnum.sdaEBadType, client.Answer());
                 client.Send("write User.CheckBox 1");
