@@ -213,10 +213,17 @@ namespace Stubs
                     count = clients.Count;
                 }
                 client.Close();
-                if (connected)
+                try
                 {
-                    foreach (_ISLIKServerEvents3 sink in Sinks())
-                        sink.OnClientDisconnect(count);
+                    if (connected)
+                    {
+                        foreach (_ISLIKServerEvents3 sink in Sinks())
+                            sink.OnClientDisconnect(count);
+                    }
+                }
+                catch (Exception)
+                {
+                    // A sink that failed, as on connect.
                 }
             }
         }
