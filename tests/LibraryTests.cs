@@ -126,6 +126,16 @@ namespace Tests
                 Wait.Until(() => control.InUse);
             Wait.Until(() => disconnects.Count == 2);
             Assert.Equal(new[] { 1 }, connects);
+
+            // Disposing the provider unadvises every handler still subscribed.
+            provider.add_OnClientConnect(onConnect);
+            provider.Dispose();
+            using (Client client = new Client(port))
+            {
+                client.Send("read No.Such");
+                Assert.Equal("error No.Such " + (int)OPCDAErrorsEnum.sdaEUnknownItemID, client.Next());
+            }
+            Assert.Equal(new[] { 1 }, connects);
             control.Dispose();
         }
     }

@@ -48,6 +48,17 @@ namespace Tests
                 client.Send("read " + string.Join(" ", Six));
                 string[] answers = Six.Select(name => client.Answer()).ToArray();
                 Assert.Equal(new[] { "User.CheckBox=False", "User.Numeric=10", "User.TextBox=", "Simulation.ProgressBar=0", "Simulation.Numeric=0", "Simulation.CheckBox=False" }, answers);
+
+                // A read waits until what the window is doing is done.
+                program.OnUi(() =>
+                {
+                    NumericUpDown numeric = program.Control<NumericUpDown>("UserNumeric");
+                    numeric.Value = 20;
+                    client.Send("read User.Numeric");
+                    System.Threading.Thread.Sleep(500);
+                    numeric.Value = 30;
+                });
+                Assert.Equal("User.Numeric=30", client.Answer());
             }
         }
 
@@ -62,8 +73,9 @@ namespace Tests
                 Client writer = program.Connect();
                 Client other = program.Connect();
                 writer.Send("write " + tag + " " + value);
-                // The answer and the writer's own update may come in either order.
-                Assert.Equal(new[] { "ok", "update " + tag + "=" + value }, new[] { writer.Next(), writer.Next() }.OrderBy(line => line));
+                // The control is set, and its update sent, before the server answers.
+                Assert.Equal("update " + tag + "=" + value, writer.Next());
+                Assert.Equal("ok", writer.Next());
                 Assert.Equal(value, other.Update(tag));
                 Control shown = program.Control<Control>(control);
                 string text = program.OnUi(() => shown is CheckBox box ? box.Checked.ToString() : shown.Text);
@@ -146,6 +158,12 @@ namespace Tests
                 Assert.Equal("error User.Numeric " + (int)OPCDAErrorsEnum.sdaEBadType, client.Answer());
                 client.Send("write User.CheckBox 1");
                 Assert.Equal("error User.CheckBox " + (int)OPCDAErrorsEnum.sdaEBadType, client.Answer());
+                client.Send("write User.Numeric 500");
+                Assert.Equal("error User.Numeric " + (int)OPCDAErrorsEnum.sdaERange, client.Answer());
+                client.Send("write Simulation.ProgressBar 150");
+                Assert.Equal("error Simulation.ProgressBar " + (int)OPCDAErrorsEnum.sdaERange, client.Answer());
+                client.Send("write Simulation.Numeric -5");
+                Assert.Equal("error Simulation.Numeric " + (int)OPCDAErrorsEnum.sdaERange, client.Answer());
                 client.Send("write No.Such 1");
                 Assert.Equal("error No.Such " + (int)OPCDAErrorsEnum.sdaEUnknownItemID, client.Answer());
                 client.Send("read No.Such User.Numeric");

@@ -945,11 +945,29 @@ namespace RALMEVAN
 		}
 
 		/// <summary>
-		/// This only suppresses finalization. Subscriptions stay advised until each handler is
-		/// removed.
+		/// Unadvises every sink still subscribed and releases the connection point, as the last
+		/// remove does; a later add looks it up again.
 		/// </summary>
 		public void Dispose()
 		{
+			System.Threading.Monitor.Enter(this);
+			try
+			{
+				if (m_ConnectionPoint != null)
+				{
+					foreach (_ISLIKServerEvents3_SinkHelper eventSinkHelper in m_aEventSinkHelpers)
+						m_ConnectionPoint.Unadvise(eventSinkHelper.m_dwCookie);
+					// Only a COM object has a reference count to release.
+					if (Marshal.IsComObject(m_ConnectionPoint))
+						Marshal.ReleaseComObject(m_ConnectionPoint);
+					m_ConnectionPoint = null;
+					m_aEventSinkHelpers = null;
+				}
+			}
+			finally
+			{
+				System.Threading.Monitor.Exit(this);
+			}
 			System.GC.SuppressFinalize(this);
 		}
 
@@ -957,7 +975,7 @@ namespace RALMEVAN
 		IConnectionPointContainer m_ConnectionPointContainer;
 		/// <summary>
 		/// This is null exactly when m_ConnectionPoint is null, because Init sets both and the last
-		/// remove clears both.
+		/// remove or Dispose clears both.
 		/// </summary>
 		System.Collections.ArrayList m_aEventSinkHelpers;
 		IConnectionPoint m_ConnectionPoint;

@@ -490,10 +490,9 @@ namespace SlikServerC
 
 			if (this.InvokeRequired == true)
 			{
-				// BeginInvoke queues the call and returns at once, so the loop below, including
-				// the writes to e.errors and e.result, runs later on the UI thread with the same
-				// event object.
-				this.BeginInvoke(new OnWriteCallback(SlikServer1_OnWrite), new object[] { sender, e } );
+				// Invoke waits while the loop below runs on the UI thread with the same event
+				// object, so e.errors and e.result are set before the server reads them.
+				this.Invoke(new OnWriteCallback(SlikServer1_OnWrite), new object[] { sender, e } );
 			}
 			else
 			{
@@ -505,9 +504,9 @@ namespace SlikServerC
 					value = ((System.Object[])(e.values))[i];
 					name = tag.Name;
 					// Names must match the strings given to myOpcTags.Add exactly. A tag outside
-					// these six changes no control but still gets status 0 below. Setting a
-					// control here raises its change handler, which copies the value back into the
-					// tag.
+					// these six changes no control but still gets status 0 below; a value outside
+					// its control's range gets sdaERange instead. Setting a control here raises its
+					// change handler, which copies the value back into the tag.
 					if (tag.Name == "User.CheckBox")
 					{
 						// Assign new value to UI element
@@ -518,8 +517,13 @@ namespace SlikServerC
 						// Assign new value to UI element
 						decimal userValue = System.Convert.ToDecimal(System.Convert.ToInt32(value));
 						// Convert.ToInt32 rounds halves to even (2.5 becomes 2, 3.5 becomes 4).
-						// UserNumeric keeps the default 0 to 100 range, and a value outside it
-						// makes the Value setter throw ArgumentOutOfRangeException.
+						// UserNumeric keeps the default 0 to 100 range; the Value setter would
+						// throw for a value outside it, so that value is refused.
+						if (userValue < UserNumeric.Minimum || userValue > UserNumeric.Maximum)
+						{
+							e.errors[i] = (int)RALMEVAN.OPCDAErrorsEnum.sdaERange;
+							continue;
+						}
 						UserNumeric.Value = userValue;
 					}
 					else if (tag.Name == "User.TextBox")
@@ -530,14 +534,25 @@ namespace SlikServerC
 					else if (tag.Name == "Simulation.ProgressBar")
 					{
 						// Assign new value to UI element
-						SimulationProgressBar.Value = System.Convert.ToInt32(value);
+						int progressValue = System.Convert.ToInt32(value);
+						if (progressValue < SimulationProgressBar.Minimum || progressValue > SimulationProgressBar.Maximum)
+						{
+							e.errors[i] = (int)RALMEVAN.OPCDAErrorsEnum.sdaERange;
+							continue;
+						}
+						SimulationProgressBar.Value = progressValue;
 					}
 					else if (tag.Name == "Simulation.Numeric")
 					{
 						// Assign new value to UI element
 						decimal simulationValue = System.Convert.ToDecimal(System.Convert.ToInt32(value));
-						// The accepted range is 0 to 9999999; anything outside it makes the Value
-						// setter throw.
+						// The accepted range is 0 to 9999999; anything outside it is refused, as
+						// above.
+						if (simulationValue < SimulationNumeric.Minimum || simulationValue > SimulationNumeric.Maximum)
+						{
+							e.errors[i] = (int)RALMEVAN.OPCDAErrorsEnum.sdaERange;
+							continue;
+						}
 						SimulationNumeric.Value = simulationValue;
 					}
 					else if (tag.Name == "Simulation.CheckBox")
@@ -549,15 +564,25 @@ namespace SlikServerC
 					// Must apply status to each tag in the event, or else OPC client throw error messages.
 					e.errors[i] = 0;		// Apply success to the current tag we have evaluated
 				}
-				e.result = 0;			// All requests successful (no tag errors) 
+				// All requests successful (no tag errors), or S_FALSE when a tag was refused
+				e.result = System.Array.TrueForAll(e.errors, error => error == 0) ? 0 : (int)RALMEVAN.OPCDAErrorsEnum.sdaSFalse;
 			}
 
 		}
 
 
 		// /////////////////////////////////////////////////////////////////////
+		public delegate void OnReadCallback(System.Object sender, AxRALMEVAN._ISLIKServerEvents3_OnReadEvent e);
 		private void SlikServer1_OnRead(System.Object sender, AxRALMEVAN._ISLIKServerEvents3_OnReadEvent e)
 		{
+			// The controls are read on the thread that created them; Invoke waits, so the tags,
+			// e.errors and e.result are set before the server answers.
+			if (this.InvokeRequired == true)
+			{
+				this.Invoke(new OnReadCallback(SlikServer1_OnRead), new object[] { sender, e } );
+				return;
+			}
+
 			// REMINDER- Always set e.Result and each tag.Error = 0 to indicate successful read
 
 			//Iterate over each tag sent in the request.  Fetch values from new UI element data
