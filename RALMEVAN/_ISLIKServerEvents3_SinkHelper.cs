@@ -48,7 +48,7 @@ namespace RALMEVAN
         /// </summary>
         public int m_dwCookie;
 
-        public void OnClientConnect(int ClientHandle, ref bool AllowConnect)
+        public void OnClientConnect(int NumClients, ref bool AcceptConnection)
         {
             // Every relay method follows the same rule: with no handler attached the call returns
             // silently and each ref argument goes back to the server holding the value it arrived
@@ -56,87 +56,88 @@ namespace RALMEVAN
             // client may connect.
             if (m_OnClientConnectDelegate != null)
             {
-                m_OnClientConnectDelegate(ClientHandle, ref AllowConnect);
+                m_OnClientConnectDelegate(NumClients, ref AcceptConnection);
             }
         }
 
-        public void OnClientDisconnect(int ClientHandle)
+        public void OnClientDisconnect(int NumClients)
         {
             if (m_OnClientDisconnectDelegate != null)
             {
-                m_OnClientDisconnectDelegate(ClientHandle);
+                m_OnClientDisconnectDelegate(NumClients);
             }
         }
 
-        public void OnTrace(string Msg)
+        public void OnTrace(string TraceMessage)
         {
             if (m_OnTraceDelegate != null)
             {
-                m_OnTraceDelegate(Msg);
+                m_OnTraceDelegate(TraceMessage);
             }
         }
 
-        public void OnCreateBrowser([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Interface)] ref ISLIKBrowser2 pBrowser, ref int AllowBrowbse)
+        public void OnCreateBrowser([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Interface)] ref ISLIKBrowser2 Browser, ref int Result)
         {
             if (m_OnCreateBrowserDelegate != null)
             {
-                m_OnCreateBrowserDelegate(ref pBrowser, ref AllowBrowbse);
+                m_OnCreateBrowserDelegate(ref Browser, ref Result);
             }
         }
 
-        public void OnValidateTag(string BranchPath, string TagName, short ClientDataType, out int RequestDataType, out short VarAttr, ref int AllowAdd)
+        public void OnValidateTag(string Name, string RequestedAccessPath, short RequestedDataType, out int AccessPermissions, out short CanonicalDataType, ref int Result)
         {
-            // RequestDataType and VarAttr are out, as on the interface, so nothing comes in for
-            // them: an attached handler assigns both, and with no handler attached both go back 0.
-            RequestDataType = 0;
-            VarAttr = 0;
+            // AccessPermissions and CanonicalDataType are out, as on the interface, so nothing comes
+            // in for them: an attached handler assigns both, and with no handler attached both go
+            // back 0.
+            AccessPermissions = 0;
+            CanonicalDataType = 0;
             if (m_OnValidateTagDelegate != null)
             {
-                m_OnValidateTagDelegate(BranchPath, TagName, ClientDataType, out RequestDataType, out VarAttr, ref AllowAdd);
+                m_OnValidateTagDelegate(Name, RequestedAccessPath, RequestedDataType, out AccessPermissions, out CanonicalDataType, ref Result);
             }
         }
 
-        public void OnAddTag(string BranchPath, string TagName, short ClientDataType, ref int ServerTagHandle)
+        public void OnAddTag(string Name, string RequestedAccessPath, short RequestedDataType, ref int Result)
         {
             if (m_OnAddTagDelegate != null)
             {
-                m_OnAddTagDelegate(BranchPath, TagName, ClientDataType, ref ServerTagHandle);
+                m_OnAddTagDelegate(Name, RequestedAccessPath, RequestedDataType, ref Result);
             }
         }
 
-        public void OnRemoveTag([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Interface)] ISLIKTag pTag)
+        public void OnRemoveTag([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Interface)] ISLIKTag Tag)
         {
             if (m_OnRemoveTagDelegate != null)
             {
-                m_OnRemoveTagDelegate(pTag);
+                m_OnRemoveTagDelegate(Tag);
             }
         }
 
-        public void OnTagActiveStateChange([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Interface)] ISLIKTag pTag)
+        public void OnTagActiveStateChange([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Interface)] ISLIKTag Tag)
         {
             if (m_OnTagActiveStateChangeDelegate != null)
             {
-                m_OnTagActiveStateChangeDelegate(pTag);
+                m_OnTagActiveStateChangeDelegate(Tag);
             }
         }
 
         /// <summary>
-        /// Tags, Names and ResultCodes are passed by ref, so a handler may fill the result codes in
-        /// place or replace whole arrays, and the replacement is what goes back to the server.
+        /// Tags, AccessPaths and Errors are passed by ref, so a handler may fill the result codes
+        /// in place or replace whole arrays, and the replacement is what goes back to the server.
         /// </summary>
-        public void OnRead(int Group, ref ISLIKTag[] Tags, ref string[] Names, ref int[] ResultCodes, ref int Complete)
+        public void OnRead(int Count, ref ISLIKTag[] Tags, ref string[] AccessPaths, ref int[] Errors, ref int Result)
         {
             if (m_OnReadDelegate != null)
             {
-                m_OnReadDelegate(Group, ref Tags, ref Names, ref ResultCodes, ref Complete);
+                m_OnReadDelegate(Count, ref Tags, ref AccessPaths, ref Errors, ref Result);
             }
         }
 
-        public void OnWrite(int Group, ref ISLIKTag[] Tags, ref string[] Names, ref object[] Values, ref int[] ResultCodes, ref int Complete)
+        public void OnWrite(int Count, ref ISLIKTag[] Tags, ref string[] AccessPaths, ref object[] Values, ref int[] Errors, ref int Result)
         {
             if (m_OnWriteDelegate != null)
             {
-                m_OnWriteDelegate(Group, ref Tags, ref Names, ref Values, ref ResultCodes, ref Complete);
+                m_OnWriteDelegate(Count, ref Tags, ref AccessPaths, ref Values, ref Errors, ref Result);
             }
         }
 
@@ -144,47 +145,47 @@ namespace RALMEVAN
         /// Same relay as OnWrite, with per-tag quality and timestamp arrays passed alongside the
         /// values.
         /// </summary>
-        public void OnWriteVQT(int Group, ref ISLIKTag[] Tags, ref string[] Names, ref object[] Values, ref short[] Qualities, ref global::System.DateTime[] Timestamps, ref int[] ResultCodes, ref int Complete)
+        public void OnWriteVQT(int Count, ref ISLIKTag[] Tags, ref string[] AccessPaths, ref object[] Values, ref short[] Qualities, ref global::System.DateTime[] Timestamps, ref int[] Errors, ref int Result)
         {
             if (m_OnWriteVQTDelegate != null)
             {
-                m_OnWriteVQTDelegate(Group, ref Tags, ref Names, ref Values, ref Qualities, ref Timestamps, ref ResultCodes, ref Complete);
+                m_OnWriteVQTDelegate(Count, ref Tags, ref AccessPaths, ref Values, ref Qualities, ref Timestamps, ref Errors, ref Result);
             }
         }
 
-        public void OnUpdate(int Group, ref ISLIKTag[] Tags, ref string[] Names, int Transaction)
+        public void OnUpdate(int Count, ref ISLIKTag[] Tags, ref string[] AccessPaths, int GroupUpdateRate)
         {
             if (m_OnUpdateDelegate != null)
             {
-                m_OnUpdateDelegate(Group, ref Tags, ref Names, Transaction);
+                m_OnUpdateDelegate(Count, ref Tags, ref AccessPaths, GroupUpdateRate);
             }
         }
 
         /// <summary>
-        /// The handler reports back through GroupsToAdd and Level; if none is attached both keep
+        /// The handler reports back through UserSID and Result; if none is attached both keep
         /// the values the server supplied.
         /// </summary>
-        public void OnAuthenticate(string UserName, string Password, ref int GroupsToAdd, ref int Level)
+        public void OnAuthenticate(string UserName, string Password, ref int UserSID, ref int Result)
         {
             if (m_OnAuthenticateDelegate != null)
             {
-                m_OnAuthenticateDelegate(UserName, Password, ref GroupsToAdd, ref Level);
+                m_OnAuthenticateDelegate(UserName, Password, ref UserSID, ref Result);
             }
         }
 
-        public void OnAccessCheck(int ClientHandle, string BranchPath, ref int GroupsToAdd, ref int Level)
+        public void OnAccessCheck(int UserSID, string TagName, ref int AccessGranted, ref int Result)
         {
             if (m_OnAccessCheckDelegate != null)
             {
-                m_OnAccessCheckDelegate(ClientHandle, BranchPath, ref GroupsToAdd, ref Level);
+                m_OnAccessCheckDelegate(UserSID, TagName, ref AccessGranted, ref Result);
             }
         }
 
-        public void OnAccessCheckNT(string domain, string User, ref int GroupsToAdd, ref int Level)
+        public void OnAccessCheckNT(string Principal, string TagName, ref int AccessGranted, ref int Result)
         {
             if (m_OnAccessCheckNTDelegate != null)
             {
-                m_OnAccessCheckNTDelegate(domain, User, ref GroupsToAdd, ref Level);
+                m_OnAccessCheckNTDelegate(Principal, TagName, ref AccessGranted, ref Result);
             }
         }
 
