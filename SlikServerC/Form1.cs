@@ -37,7 +37,6 @@ namespace SlikServerC
 		internal System.Windows.Forms.LinkLabel LinkLabel1;
 		internal System.Windows.Forms.Label Label8;
 		private AxRALMEVAN.AxSLIKServer SlikServer1;
-		private AxRALMEVAN.AxSLIKServer SLIKServer1;
 		// SLIK-DA Opc Tags Object
 		private RALMEVAN.ISLIKTags myOpcTags = null;
 		
