@@ -399,26 +399,18 @@ namespace SlikServerC
 			int accessRights = (int)(RALMEVAN.AccessPermissionsEnum.sdaReadAccess | RALMEVAN.AccessPermissionsEnum.sdaWriteAccess);
 
 			// Create new Tag objects (remember, they are CLIENT READ/WRITABLE) and add to the Tag collection
-			DateTime registerTimeStamp;
-			registerTimeStamp = System.DateTime.Now;
-			// Each tag gets its own timestamp, taken just before it is added.
-			myOpcTags.Add("User.CheckBox", accessRights, 0, 0, registerTimeStamp, null);
-			registerTimeStamp = System.DateTime.Now;
-			myOpcTags.Add("User.Numeric", accessRights, 0, 0, registerTimeStamp, null);
-			registerTimeStamp = System.DateTime.Now;
-			myOpcTags.Add("User.TextBox", accessRights, 0, 0, registerTimeStamp, null);
-			registerTimeStamp = System.DateTime.Now;
-			myOpcTags.Add("Simulation.ProgressBar", accessRights, 0, 0, registerTimeStamp, null);
-			registerTimeStamp = System.DateTime.Now;
-			myOpcTags.Add("Simulation.Numeric", accessRights, 0, 0, registerTimeStamp, null);
-			registerTimeStamp = System.DateTime.Now;
-			myOpcTags.Add("Simulation.CheckBox", accessRights, 0, 0, registerTimeStamp, null);
+			myOpcTags.Add("User.CheckBox", accessRights, 0, 0, System.DateTime.Now, null);
+			myOpcTags.Add("User.Numeric", accessRights, 0, 0, System.DateTime.Now, null);
+			myOpcTags.Add("User.TextBox", accessRights, 0, 0, System.DateTime.Now, null);
+			myOpcTags.Add("Simulation.ProgressBar", accessRights, 0, 0, System.DateTime.Now, null);
+			myOpcTags.Add("Simulation.Numeric", accessRights, 0, 0, System.DateTime.Now, null);
+			myOpcTags.Add("Simulation.CheckBox", accessRights, 0, 0, System.DateTime.Now, null);
 
 			// Set the DATA TYPE (8=string, 3=int32, 11=boolean etc.) for the newly added tags.  
 			// (default datatype is VARIANT- don't change)
 			myOpcTags.Item("User.CheckBox").DataType = (short)RALMEVAN.DataTypeEnum.vbBoolean;
-			// vbLong is a 32-bit integer, which is why every path that sets these tags converts
-			// with Convert.ToInt32.
+			// vbLong is a 32-bit integer, which is why every path that sets these tags hands over
+			// an int.
 			myOpcTags.Item("User.Numeric").DataType = (short)RALMEVAN.DataTypeEnum.vbLong;
 			myOpcTags.Item("User.TextBox").DataType = (short)RALMEVAN.DataTypeEnum.vbString;
 			myOpcTags.Item("Simulation.ProgressBar").DataType = (short)RALMEVAN.DataTypeEnum.vbLong;
@@ -451,10 +443,9 @@ namespace SlikServerC
 			else
 			{
 				// UI-Access
-				long x = e.numClients;
 				// numClients comes from the event, so the label shows the toolkit's count rather
 				// than one kept by this form.
-				ConnectedClients.Text = x.ToString();
+				ConnectedClients.Text = e.numClients.ToString();
 			}
 		}
 
@@ -468,8 +459,7 @@ namespace SlikServerC
 			else
 			{
 				// UI-Access
-				long number = e.numClients;
-				ConnectedClients.Text = number.ToString();
+				ConnectedClients.Text = e.numClients.ToString();
 			}
 		}
 
@@ -485,7 +475,6 @@ namespace SlikServerC
 			int i = 0;
 			RALMEVAN.ISLIKTag tag = null;
 			System.Object value = null;
-			string name = null;
 
 			if (this.InvokeRequired == true)
 			{
@@ -499,9 +488,8 @@ namespace SlikServerC
 				// count - 1 must receive a status.
 				for (i = 0; i < e.count; i++)
 				{
-					tag = ((RALMEVAN.ISLIKTag)(e.tags)[i]);
-					value = ((System.Object[])(e.values))[i];
-					name = tag.Name;
+					tag = e.tags[i];
+					value = e.values[i];
 					// Names must match the strings given to myOpcTags.Add exactly. A tag outside
 					// these six changes no control but still gets status 0 below; a value outside
 					// its control's range gets sdaERange instead. Setting a control here raises its
@@ -595,41 +583,29 @@ namespace SlikServerC
 				// Assign new timestamp and value to response tag (from respective UI element value)
 				if (tag.Name == "User.CheckBox")
 				{
-					DateTime registerTimeStamp;
-					registerTimeStamp = System.DateTime.Now;
 					// Each read is stamped with the time of the read, not the time the control
 					// last changed.
-					e.tags[i].SetVQT(UserCheckBox.Checked, (short)RALMEVAN.QualityStatusEnum.sdaGood, registerTimeStamp);
+					e.tags[i].SetVQT(UserCheckBox.Checked, (short)RALMEVAN.QualityStatusEnum.sdaGood, System.DateTime.Now);
 				}
 				else if (tag.Name == "User.Numeric")
 				{
-					DateTime registerTimeStamp;
-					registerTimeStamp = System.DateTime.Now;
-					e.tags[i].SetVQT(System.Convert.ToInt32(UserNumeric.Value), (short)RALMEVAN.QualityStatusEnum.sdaGood, registerTimeStamp);
+					e.tags[i].SetVQT(System.Convert.ToInt32(UserNumeric.Value), (short)RALMEVAN.QualityStatusEnum.sdaGood, System.DateTime.Now);
 				}
 				else if (tag.Name == "User.TextBox")
 				{
-					DateTime registerTimeStamp;
-					registerTimeStamp = System.DateTime.Now;
-					e.tags[i].SetVQT(UserTextBox.Text, (short)RALMEVAN.QualityStatusEnum.sdaGood, registerTimeStamp);
+					e.tags[i].SetVQT(UserTextBox.Text, (short)RALMEVAN.QualityStatusEnum.sdaGood, System.DateTime.Now);
 				}
 				else if (tag.Name == "Simulation.ProgressBar")
 				{
-					DateTime registerTimeStamp;
-					registerTimeStamp = System.DateTime.Now;
-					e.tags[i].SetVQT(SimulationProgressBar.Value, (short)RALMEVAN.QualityStatusEnum.sdaGood, registerTimeStamp);
+					e.tags[i].SetVQT(SimulationProgressBar.Value, (short)RALMEVAN.QualityStatusEnum.sdaGood, System.DateTime.Now);
 				}
 				else if (tag.Name == "Simulation.Numeric")
 				{
-					DateTime registerTimeStamp;
-					registerTimeStamp = System.DateTime.Now;
-					e.tags[i].SetVQT(System.Convert.ToInt32(SimulationNumeric.Value), (short)RALMEVAN.QualityStatusEnum.sdaGood, registerTimeStamp);
+					e.tags[i].SetVQT(System.Convert.ToInt32(SimulationNumeric.Value), (short)RALMEVAN.QualityStatusEnum.sdaGood, System.DateTime.Now);
 				}
 				else if (tag.Name == "Simulation.CheckBox")
 				{
-					DateTime registerTimeStamp;
-					registerTimeStamp = System.DateTime.Now;
-					e.tags[i].SetVQT(SimulationCheckbox.Checked, (short)RALMEVAN.QualityStatusEnum.sdaGood, registerTimeStamp);
+					e.tags[i].SetVQT(SimulationCheckbox.Checked, (short)RALMEVAN.QualityStatusEnum.sdaGood, System.DateTime.Now);
 				}
 
 				// 2. Apply the result to the specific tag
@@ -688,10 +664,9 @@ namespace SlikServerC
 		// Simulation rate control
 		private void NumericUpDown1_ValueChanged(object sender, System.EventArgs e)
 		{
-			int oInt = Convert.ToInt32(this.NumericUpDown1.Value);
 			// The control limits this to 100 to 5000 ms in steps of 100; its starting value of 500
 			// matches timer1's designer interval.
-			this.timer1.Interval = oInt;
+			this.timer1.Interval = Convert.ToInt32(this.NumericUpDown1.Value);
 		}
 
 		// /////////////////////////////////////////////////////////////////////
@@ -701,10 +676,7 @@ namespace SlikServerC
 			// same guard appears in each handler below.
 			if (this.myOpcTags != null)
 			{
-				DateTime registerTimeStamp;
-				registerTimeStamp = System.DateTime.Now;
-
-				this.myOpcTags.Item("Simulation.Numeric").SetVQT(Convert.ToInt32(this.SimulationNumeric.Value), (short)RALMEVAN.QualityStatusEnum.sdaGood, registerTimeStamp);
+				this.myOpcTags.Item("Simulation.Numeric").SetVQT(Convert.ToInt32(this.SimulationNumeric.Value), (short)RALMEVAN.QualityStatusEnum.sdaGood, System.DateTime.Now);
 			}
 		}
 		
@@ -713,10 +685,7 @@ namespace SlikServerC
 		{
 			if (this.myOpcTags != null)
 			{
-				DateTime registerTimeStamp;
-				registerTimeStamp = System.DateTime.Now;
-
-				this.myOpcTags.Item("Simulation.CheckBox").SetVQT(this.SimulationCheckbox.Checked, (short)RALMEVAN.QualityStatusEnum.sdaGood, registerTimeStamp);
+				this.myOpcTags.Item("Simulation.CheckBox").SetVQT(this.SimulationCheckbox.Checked, (short)RALMEVAN.QualityStatusEnum.sdaGood, System.DateTime.Now);
 			}
 		}
 
@@ -725,10 +694,7 @@ namespace SlikServerC
 		{
 			if (this.myOpcTags != null)
 			{
-				DateTime registerTimeStamp;
-				registerTimeStamp = System.DateTime.Now;
-
-				this.myOpcTags.Item("User.CheckBox").SetVQT(this.UserCheckBox.Checked, (short)RALMEVAN.QualityStatusEnum.sdaGood, registerTimeStamp);
+				this.myOpcTags.Item("User.CheckBox").SetVQT(this.UserCheckBox.Checked, (short)RALMEVAN.QualityStatusEnum.sdaGood, System.DateTime.Now);
 			}
 		}
 		
@@ -737,10 +703,7 @@ namespace SlikServerC
 		{
 			if (this.myOpcTags != null)
 			{
-				DateTime registerTimeStamp;
-				registerTimeStamp = System.DateTime.Now;
-
-				this.myOpcTags.Item("User.Numeric").SetVQT(Convert.ToInt32(this.UserNumeric.Value), (short)RALMEVAN.QualityStatusEnum.sdaGood, registerTimeStamp);
+				this.myOpcTags.Item("User.Numeric").SetVQT(Convert.ToInt32(this.UserNumeric.Value), (short)RALMEVAN.QualityStatusEnum.sdaGood, System.DateTime.Now);
 			}
 		}
 		
@@ -749,10 +712,7 @@ namespace SlikServerC
 		{
 			if (this.myOpcTags != null)
 			{
-				DateTime registerTimeStamp;
-				registerTimeStamp = System.DateTime.Now;
-
-				this.myOpcTags.Item("User.TextBox").SetVQT(this.UserTextBox.Text, (short)RALMEVAN.QualityStatusEnum.sdaGood, registerTimeStamp);
+				this.myOpcTags.Item("User.TextBox").SetVQT(this.UserTextBox.Text, (short)RALMEVAN.QualityStatusEnum.sdaGood, System.DateTime.Now);
 			}
 		}
 
@@ -760,25 +720,22 @@ namespace SlikServerC
 		private void timer1_Tick(object sender, EventArgs e)
 		{
 			// Next(100) yields 0 to 99, within the bar's default 0 to 100 range.
-			this.SimulationProgressBar.Value = Convert.ToInt32(this.randomizer.Next(100));
+			this.SimulationProgressBar.Value = this.randomizer.Next(100);
 			
 			// Next(99999) yields 0 to 99998, inside SimulationNumeric's 0 to 9999999 range.
 			// Assigning Value raises SimulationNumeric_ValueChanged, which publishes
 			// Simulation.Numeric, so that tag needs no SetVQT here.
-			decimal oDec = Convert.ToDecimal(this.randomizer.Next(99999));
-			this.SimulationNumeric.Value = oDec;
+			this.SimulationNumeric.Value = this.randomizer.Next(99999);
 
 			// Next(-1, 1) returns only -1 or 0, and Convert.ToBoolean maps -1 to true and 0 to
 			// false, so the box is checked on about half the ticks. Its CheckedChanged handler
 			// publishes Simulation.CheckBox, but only on ticks where the state actually flips.
 			this.SimulationCheckbox.Checked = Convert.ToBoolean(this.randomizer.Next(-1, 1));
 
-			DateTime registerTimeStamp;
-			registerTimeStamp = System.DateTime.Now;
 			// ProgressBar raises no change event, so its tag is the only one set directly on each
 			// tick. This assumes Form1_Load has already filled myOpcTags; the timer starts
 			// disabled and runs only once the Enabled box is checked.
-			this.myOpcTags.Item("Simulation.ProgressBar").SetVQT(Convert.ToInt32(this.SimulationProgressBar.Value), (short)RALMEVAN.QualityStatusEnum.sdaGood, registerTimeStamp);
+			this.myOpcTags.Item("Simulation.ProgressBar").SetVQT(this.SimulationProgressBar.Value, (short)RALMEVAN.QualityStatusEnum.sdaGood, System.DateTime.Now);
 		}
 		#endregion SIMULATION TIMER
 	}
