@@ -399,12 +399,12 @@ namespace SlikServerC
 			int accessRights = (int)(RALMEVAN.AccessPermissionsEnum.sdaReadAccess | RALMEVAN.AccessPermissionsEnum.sdaWriteAccess);
 
 			// Create new Tag objects (remember, they are CLIENT READ/WRITABLE) and add to the Tag collection
-			myOpcTags.Add("User.CheckBox", accessRights, 0, 0, System.DateTime.Now, null);
-			myOpcTags.Add("User.Numeric", accessRights, 0, 0, System.DateTime.Now, null);
-			myOpcTags.Add("User.TextBox", accessRights, 0, 0, System.DateTime.Now, null);
-			myOpcTags.Add("Simulation.ProgressBar", accessRights, 0, 0, System.DateTime.Now, null);
-			myOpcTags.Add("Simulation.Numeric", accessRights, 0, 0, System.DateTime.Now, null);
-			myOpcTags.Add("Simulation.CheckBox", accessRights, 0, 0, System.DateTime.Now, null);
+			myOpcTags.Add("User.CheckBox", accessRights, 0, (short)RALMEVAN.QualityStatusEnum.sdaBad, System.DateTime.Now, null);
+			myOpcTags.Add("User.Numeric", accessRights, 0, (short)RALMEVAN.QualityStatusEnum.sdaBad, System.DateTime.Now, null);
+			myOpcTags.Add("User.TextBox", accessRights, 0, (short)RALMEVAN.QualityStatusEnum.sdaBad, System.DateTime.Now, null);
+			myOpcTags.Add("Simulation.ProgressBar", accessRights, 0, (short)RALMEVAN.QualityStatusEnum.sdaBad, System.DateTime.Now, null);
+			myOpcTags.Add("Simulation.Numeric", accessRights, 0, (short)RALMEVAN.QualityStatusEnum.sdaBad, System.DateTime.Now, null);
+			myOpcTags.Add("Simulation.CheckBox", accessRights, 0, (short)RALMEVAN.QualityStatusEnum.sdaBad, System.DateTime.Now, null);
 
 			// Set the DATA TYPE (8=string, 3=int32, 11=boolean etc.) for the newly added tags.  
 			// (default datatype is VARIANT- don't change)
@@ -491,7 +491,7 @@ namespace SlikServerC
 					tag = e.tags[i];
 					value = e.values[i];
 					// Names must match the strings given to myOpcTags.Add exactly. A tag outside
-					// these six changes no control but still gets status 0 below; a value outside
+					// these six changes no control but still gets sdaSOK below; a value outside
 					// its control's range gets sdaERange instead. Setting a control here raises its
 					// change handler, which copies the value back into the tag.
 					if (tag.Name == "User.CheckBox")
@@ -549,10 +549,10 @@ namespace SlikServerC
 					}
 
 					// Must apply status to each tag in the event, or else OPC client throw error messages.
-					e.errors[i] = 0;		// Apply success to the current tag we have evaluated
+					e.errors[i] = (int)RALMEVAN.OPCDAErrorsEnum.sdaSOK;		// Apply success to the current tag we have evaluated
 				}
 				// All requests successful (no tag errors), or S_FALSE when a tag was refused
-				e.result = System.Array.TrueForAll(e.errors, error => error == 0) ? 0 : (int)RALMEVAN.OPCDAErrorsEnum.sdaSFalse;
+				e.result = System.Array.TrueForAll(e.errors, error => error == (int)RALMEVAN.OPCDAErrorsEnum.sdaSOK) ? (int)RALMEVAN.OPCDAErrorsEnum.sdaSOK : (int)RALMEVAN.OPCDAErrorsEnum.sdaSFalse;
 			}
 
 		}
@@ -609,7 +609,7 @@ namespace SlikServerC
 				}
 
 				// 2. Apply the result to the specific tag
-				e.errors[i] = 0;		//HRESULT S_OK to Read() request
+				e.errors[i] = (int)RALMEVAN.OPCDAErrorsEnum.sdaSOK;		//HRESULT S_OK to Read() request
 
 				//Note: There are other considerations at the tag level: 
 				//   - you might give a client read-access to a tag, but not write-access (READONLY values)- 
@@ -618,7 +618,7 @@ namespace SlikServerC
 			}
 
 			// 3. Indicate to the OPC client that all data fetches were successful
-			e.result = 0;			// Indicate Success to OPC Client
+			e.result = (int)RALMEVAN.OPCDAErrorsEnum.sdaSOK;			// Indicate Success to OPC Client
 		}
 
 
