@@ -15,7 +15,7 @@ namespace SlikServerC
 		// ///////////////////////////////////////////////////////////////////////
 		internal System.Windows.Forms.CheckBox SimulationEnabled;
 		internal System.Windows.Forms.Label Label4;
-		internal System.Windows.Forms.NumericUpDown NumericUpDown1;
+		internal System.Windows.Forms.NumericUpDown SimulationInterval;
 		internal System.Windows.Forms.Label Label3;
 		internal System.Windows.Forms.CheckBox SimulationCheckbox;
 		internal System.Windows.Forms.Label Label6;
@@ -31,7 +31,7 @@ namespace SlikServerC
 		internal System.Windows.Forms.GroupBox GroupBox2;
 		internal System.Windows.Forms.Label Label1;
 		internal System.Windows.Forms.Button ExitButton;
-		private System.Windows.Forms.Timer timer1;
+		private System.Windows.Forms.Timer SimulationTimer;
 		private System.ComponentModel.IContainer components;
 		private System.Windows.Forms.Label ConnectedClients;
 		internal System.Windows.Forms.LinkLabel LinkLabel1;
@@ -54,8 +54,8 @@ namespace SlikServerC
 		// Cleanup
 		protected override void Dispose(bool disposing)
 		{
-			// timer1 was created with the components container, so disposing the container here
-			// also stops the timer.
+			// SimulationTimer was created with the components container, so disposing the container
+			// here also stops the timer.
 			if (disposing)
 			{
 				if (components != null)
@@ -73,7 +73,7 @@ namespace SlikServerC
 			System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(Form1));
 			this.SimulationEnabled = new System.Windows.Forms.CheckBox();
 			this.Label4 = new System.Windows.Forms.Label();
-			this.NumericUpDown1 = new System.Windows.Forms.NumericUpDown();
+			this.SimulationInterval = new System.Windows.Forms.NumericUpDown();
 			this.Label3 = new System.Windows.Forms.Label();
 			this.SimulationCheckbox = new System.Windows.Forms.CheckBox();
 			this.Label6 = new System.Windows.Forms.Label();
@@ -91,10 +91,10 @@ namespace SlikServerC
 			this.ExitButton = new System.Windows.Forms.Button();
 			this.LinkLabel1 = new System.Windows.Forms.LinkLabel();
 			this.Label8 = new System.Windows.Forms.Label();
-			this.timer1 = new System.Windows.Forms.Timer(this.components);
+			this.SimulationTimer = new System.Windows.Forms.Timer(this.components);
 			this.ConnectedClients = new System.Windows.Forms.Label();
 			this.SlikServer1 = new AxRALMEVAN.AxSLIKServer();
-			((System.ComponentModel.ISupportInitialize)(this.NumericUpDown1)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.SimulationInterval)).BeginInit();
 			this.GroupBox3.SuspendLayout();
 			((System.ComponentModel.ISupportInitialize)(this.SimulationNumeric)).BeginInit();
 			((System.ComponentModel.ISupportInitialize)(this.UserNumeric)).BeginInit();
@@ -122,33 +122,33 @@ namespace SlikServerC
 			this.Label4.TabIndex = 4;
 			this.Label4.Text = "UserTextBox";
 			// 
-			// NumericUpDown1
+			// SimulationInterval
 			// 
-			this.NumericUpDown1.Increment = new decimal(new int[] {
+			this.SimulationInterval.Increment = new decimal(new int[] {
             100,
             0,
             0,
             0});
-			this.NumericUpDown1.Location = new System.Drawing.Point(86, 221);
-			this.NumericUpDown1.Maximum = new decimal(new int[] {
+			this.SimulationInterval.Location = new System.Drawing.Point(86, 221);
+			this.SimulationInterval.Maximum = new decimal(new int[] {
             5000,
             0,
             0,
             0});
-			this.NumericUpDown1.Minimum = new decimal(new int[] {
+			this.SimulationInterval.Minimum = new decimal(new int[] {
             100,
             0,
             0,
             0});
-			this.NumericUpDown1.Name = "NumericUpDown1";
-			this.NumericUpDown1.Size = new System.Drawing.Size(66, 20);
-			this.NumericUpDown1.TabIndex = 6;
-			this.NumericUpDown1.Value = new decimal(new int[] {
+			this.SimulationInterval.Name = "SimulationInterval";
+			this.SimulationInterval.Size = new System.Drawing.Size(66, 20);
+			this.SimulationInterval.TabIndex = 6;
+			this.SimulationInterval.Value = new decimal(new int[] {
             500,
             0,
             0,
             0});
-			this.NumericUpDown1.ValueChanged += new System.EventHandler(this.NumericUpDown1_ValueChanged);
+			this.SimulationInterval.ValueChanged += new System.EventHandler(this.SimulationInterval_ValueChanged);
 			// 
 			// Label3
 			// 
@@ -193,7 +193,7 @@ namespace SlikServerC
 			// 
 			this.GroupBox3.Controls.Add(this.SimulationEnabled);
 			this.GroupBox3.Controls.Add(this.Label7);
-			this.GroupBox3.Controls.Add(this.NumericUpDown1);
+			this.GroupBox3.Controls.Add(this.SimulationInterval);
 			this.GroupBox3.Controls.Add(this.Label3);
 			this.GroupBox3.Controls.Add(this.SimulationCheckbox);
 			this.GroupBox3.Controls.Add(this.Label6);
@@ -331,10 +331,10 @@ namespace SlikServerC
 			this.Label8.TabIndex = 7;
 			this.Label8.Text = "SLIK-DA OPC Server Toolkit:";
 			// 
-			// timer1
+			// SimulationTimer
 			// 
-			this.timer1.Interval = 500;
-			this.timer1.Tick += new System.EventHandler(this.timer1_Tick);
+			this.SimulationTimer.Interval = 500;
+			this.SimulationTimer.Tick += new System.EventHandler(this.SimulationTimer_Tick);
 			// 
 			// ConnectedClients
 			// 
@@ -374,7 +374,7 @@ namespace SlikServerC
 			this.Name = "Form1";
 			this.Text = "C++ Simple Server";
 			this.Load += new System.EventHandler(this.Form1_Load);
-			((System.ComponentModel.ISupportInitialize)(this.NumericUpDown1)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.SimulationInterval)).EndInit();
 			this.GroupBox3.ResumeLayout(false);
 			this.GroupBox3.PerformLayout();
 			((System.ComponentModel.ISupportInitialize)(this.SimulationNumeric)).EndInit();
@@ -655,18 +655,18 @@ namespace SlikServerC
 		// User clicks the Stop/Restart the simulation trigger
 		private void SimulationEnabled_CheckedChanged(object sender, EventArgs e)
 		{
-			// timer1 is never enabled in the designer, so the simulation stays idle until this box
-			// is checked.
-			this.timer1.Enabled = this.SimulationEnabled.Checked;
+			// SimulationTimer is never enabled in the designer, so the simulation stays idle until
+			// this box is checked.
+			this.SimulationTimer.Enabled = this.SimulationEnabled.Checked;
 		}
 
 		// /////////////////////////////////////////////////////////////////////
 		// Simulation rate control
-		private void NumericUpDown1_ValueChanged(object sender, System.EventArgs e)
+		private void SimulationInterval_ValueChanged(object sender, System.EventArgs e)
 		{
 			// The control limits this to 100 to 5000 ms in steps of 100; its starting value of 500
-			// matches timer1's designer interval.
-			this.timer1.Interval = Convert.ToInt32(this.NumericUpDown1.Value);
+			// matches SimulationTimer's designer interval.
+			this.SimulationTimer.Interval = Convert.ToInt32(this.SimulationInterval.Value);
 		}
 
 		// /////////////////////////////////////////////////////////////////////
@@ -717,7 +717,7 @@ namespace SlikServerC
 		}
 
 		// /////////////////////////////////////////////////////////////////////
-		private void timer1_Tick(object sender, EventArgs e)
+		private void SimulationTimer_Tick(object sender, EventArgs e)
 		{
 			// Next(100) yields 0 to 99, within the bar's default 0 to 100 range.
 			this.SimulationProgressBar.Value = this.randomizer.Next(100);

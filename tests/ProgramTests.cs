@@ -106,8 +106,8 @@ namespace Tests
             using (RunningProgram program = new RunningProgram())
             {
                 Client client = program.Connect();
-                Timer timer = (Timer)typeof(SlikServerC.Form1).GetField("timer1", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(program.Form);
-                program.OnUi(() => program.Control<NumericUpDown>("NumericUpDown1").Value = 100);
+                Timer timer = (Timer)typeof(SlikServerC.Form1).GetField("SimulationTimer", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(program.Form);
+                program.OnUi(() => program.Control<NumericUpDown>("SimulationInterval").Value = 100);
                 Assert.Equal(100, program.OnUi(() => timer.Interval));
                 program.OnUi(() => program.Control<CheckBox>("SimulationEnabled").Checked = true);
                 Assert.NotNull(client.Update("Simulation.ProgressBar"));
