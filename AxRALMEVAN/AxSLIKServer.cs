@@ -786,17 +786,15 @@ namespace AxRALMEVAN
             paramsArray[1] = default(RALMEVAN.TraceDestEnum);
             paramsArray[2] = "";
             paramsArray[3] = 10000000;
-            object[] args = paramsArray;
-            Type t = typeof(RALMEVAN.ISLIKServer3);
             // The method is found by name through reflection. Because ISLIKServer3 also has only
             // one SetTraceInfo, GetMethod finds it; a second overload on the interface would make
             // this call throw AmbiguousMatchException.
-            MethodInfo invokee = t.GetMethod("SetTraceInfo");
+            MethodInfo invokee = typeof(RALMEVAN.ISLIKServer3).GetMethod("SetTraceInfo");
 
             // Because the call goes through MethodInfo.Invoke, an exception raised by the control
             // reaches the caller wrapped in TargetInvocationException, unlike the four-argument
             // overload, which lets it through directly.
-            invokee.Invoke(this.ocx, args);
+            invokee.Invoke(this.ocx, paramsArray);
         }
 
         /// <summary>
@@ -854,8 +852,7 @@ namespace AxRALMEVAN
             {
                 throw new AxHost.InvalidActiveXStateException("ReadOpcUAConfigFile", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string result = this.ocx.ReadOpcUAConfigFile();
-            return result;
+            return this.ocx.ReadOpcUAConfigFile();
         }
 
         public virtual void SetOpcUAApplicationDirectory(string applicationDirectory)
@@ -873,8 +870,7 @@ namespace AxRALMEVAN
             {
                 throw new AxHost.InvalidActiveXStateException("GetOPCUAApplicationDirectory", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string result = this.ocx.GetOPCUAApplicationDirectory();
-            return result;
+            return this.ocx.GetOPCUAApplicationDirectory();
         }
 
         public virtual void RestartOpcUAServer()
@@ -896,8 +892,7 @@ namespace AxRALMEVAN
             {
                 throw new AxHost.InvalidActiveXStateException("CreateOpcUACertificate", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string result = this.ocx.CreateOpcUACertificate(certLocation, nodeName, uRI, commonName, organization, organizationUnit, location, state, country, certPath1, certPath2);
-            return result;
+            return this.ocx.CreateOpcUACertificate(certLocation, nodeName, uRI, commonName, organization, organizationUnit, location, state, country, certPath1, certPath2);
         }
 
         /// <summary>
