@@ -935,12 +935,10 @@ namespace RALMEVAN
 		/// </summary>
 		private void Init ()
 		{
-			IConnectionPoint cp=null;
-			// This fixed interface id selects which connection point the container returns;
+			// The event interface's id selects which connection point the container returns;
 			// FindConnectionPoint fails if the container has none for it.
-			Guid guid = new Guid(0x44a80ae2, 0x08ff, 0x11d6, 0xa2, 0xa5, 0x0, 0x1, 0x2, 0x42, 0x20, 0xdd);
-			m_ConnectionPointContainer.FindConnectionPoint(ref guid, out cp);
-			m_ConnectionPoint = (IConnectionPoint)cp;
+			Guid guid = typeof(_ISLIKServerEvents3).GUID;
+			m_ConnectionPointContainer.FindConnectionPoint(ref guid, out m_ConnectionPoint);
 			m_aEventSinkHelpers = new ArrayList();
 		}
 
